@@ -1,5 +1,4 @@
 using ExcelLibrary;
-using ExcelLibrary.SpreadSheet;
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;

@@ -1,4 +1,3 @@
-using ExcelLibrary.SpreadSheet;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

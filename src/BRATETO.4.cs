@@ -5,7 +5,6 @@ using System.Net.NetworkInformation;
 using System.Text;
 using System.Windows.Forms;
 using System.IO.Ports;
-using ExcelLibrary.SpreadSheet;
 using System.Data.SqlClient;
 
 namespace BRATETO

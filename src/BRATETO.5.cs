@@ -25,7 +25,6 @@ using System.ServiceProcess.Design;
 using System.IO.Ports;
 using System.Media;
 
-using ExcelClass = ExcelLibrary.SpreadSheet.Workbook;
 using System.DirectoryServices;
 
 using System.Printing;

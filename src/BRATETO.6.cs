@@ -13,7 +13,6 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Drawing.Imaging;
 using System.IO.Ports;
-using MGRUS_BE9;
 
 
 namespace BRATETO

@@ -13,7 +13,6 @@ using System.IO.Ports;
 
 using System.Data.SqlClient;
 using System.Threading;
-using ExcelLibrary.SpreadSheet;
 
 #endregion
 

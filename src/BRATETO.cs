@@ -117,12 +117,12 @@ namespace BRATETO
     {
         public int 구매순번 { get; set; }
         public string 상품명 { get; set; }
-        public string 매출단가 { get; set; }      // max 11 자리, +, -, 숫자들
+        public int 상품단가 { get; set; }      // max 11 자리, +, -, 숫자들
         public string 행사매출단가 { get; set; }  // max 11 자리, +, -, 숫자들
-        public int 수량 { get; set; }
-        public int 금액 { get; set; }
-        public string 바코드 { get; set; }
-        public string 대분류코드 { get; set; }
+        public int 상품수량 { get; set; }
+        public int 상품금액 { get; set; }
+        public string 상품코드 { get; set; }
+        public string 상품대분류코드 { get; set; }
         public int 물품구분 { get; set; }              // 0 상품 / 1 대리구매 / 2 담배
     }
 

@@ -3,15 +3,6 @@ namespace BRATETO
     using System.Windows.Forms;
 
     /// <summary>
-    /// Shared contract in which a pop-up passes an integer result back to its owner.
-    /// </summary>
-    public interface IMyInterface
-    {
-        void SetData(int Data);
-        int GetData();
-    }
-
-    /// <summary>
     /// The owner receives 1 for yes or 2 for no from 알림메세지.
     /// </summary>
     public interface IMyInterface_알림메세지

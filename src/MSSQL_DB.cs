@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using System.IO;
 using System.Text;
-using ExcelLibrary.SpreadSheet;
 
 namespace BRATETO
 {

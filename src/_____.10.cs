@@ -1,6 +1,4 @@
 namespace BRATETO {
-    using ExcelLibrary.BinaryFileFormat;
-    using ExcelLibrary.SpreadSheet;
     using System;
     using System.Collections;
     using System.Data;

@@ -1,6 +1,3 @@
-using ExcelLibrary.BinaryDrawingFormat;
-using ExcelLibrary.BinaryFileFormat;
-using ExcelLibrary.CompoundDocumentFormat;
 using System;
 using System.Data;
 using System.Data.SqlClient;

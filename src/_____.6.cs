@@ -12,9 +12,6 @@ using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Data.OleDb;
 using System.Net.Sockets;
-using ExcelLibrary.BinaryFileFormat;
-using ExcelLibrary.BinaryDrawingFormat;
-using ExcelLibrary.SpreadSheet;
 using System.Reflection;
 
 #endregion

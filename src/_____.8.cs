@@ -17,7 +17,6 @@ using System.Reflection; //프로그램 머릿말
 using System.Resources;
 using System.Collections.Specialized; // NameValueCollection
 
-using ExcelLibrary.SpreadSheet;
 
 namespace BRATETO
 {

@@ -1,4 +1,3 @@
-using ExcelLibrary.SpreadSheet;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

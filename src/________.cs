@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Threading;
-using ExcelLibrary.SpreadSheet;
 using System.Media;
 namespace BRATETO
 {

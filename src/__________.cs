@@ -1,5 +1,3 @@
-using ExcelLibrary.CompoundDocumentFormat;
-using ExcelLibrary.SpreadSheet;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -167,14 +167,14 @@ namespace BRATETO
         {
             if (!G_관리자_현금영수증결제_소비자개인)
             {
-                btn_현금영수증결제_소비자개인.BackgroundImage = BRATETO.Properties.Resources.현금영수증체크1;
-                btn_현금영수증결제_사업자지출증빙.BackgroundImage = BRATETO.Properties.Resources.현금영수증체크0;
+                btn_현금영수증결제_소비자개인.BackgroundImage = global::BRATETO.Properties.Resources.현금영수증체크1;
+                btn_현금영수증결제_사업자지출증빙.BackgroundImage = global::BRATETO.Properties.Resources.현금영수증체크0;
                 G_관리자_현금영수증결제_소비자개인 = true;
             }
             else
             {
-                btn_현금영수증결제_소비자개인.BackgroundImage = BRATETO.Properties.Resources.현금영수증체크0;
-                btn_현금영수증결제_사업자지출증빙.BackgroundImage = BRATETO.Properties.Resources.현금영수증체크1;
+                btn_현금영수증결제_소비자개인.BackgroundImage = global::BRATETO.Properties.Resources.현금영수증체크0;
+                btn_현금영수증결제_사업자지출증빙.BackgroundImage = global::BRATETO.Properties.Resources.현금영수증체크1;
                 G_관리자_현금영수증결제_소비자개인 = false;
             }
         }

@@ -206,10 +206,10 @@ public partial class BRATETO : Form, IMyInterface, IMyInterface_결제_카드_�
         /// </summary>
         private int 라이센스_확인하기(string 사업자번호, string 단말기번호, string POSID, string 라이센스값)
         {
-             NetworkInterface[] nics = NetworkInterface.GetAllNetworkInterfaces();
+             NetworkInterface[] nics = Array.FindAll(NetworkInterface.GetAllNetworkInterfaces(), n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
 
 
-            // The adapter is taken from index 0 of the list the OS returns, so a change in adapter
+            // The adapter is taken from index 0 of the list the OS returns, loopback left out, so a change in adapter
             // order gives a different MAC and a different hash.
             string mac = nics[0].GetPhysicalAddress().ToString();
 

@@ -27,3 +27,35 @@ namespace BRATETO.Tests
         }
     }
 }
+
+namespace BRATETO.Tests
+{
+    using System.Windows.Forms;
+
+    // 모달 창(ShowDialog, MessageBox)이 뜨면 그 창에 대해 동작을 한 번 실행한다: 사람이 누르는 대신
+    static class 대화상자
+    {
+        public static void 응답(string 창_클래스이름, Action<Form> 동작)
+        {
+            var 타이머 = new Timer { Interval = 100 };
+            타이머.Tick += (s, e) =>
+            {
+                foreach (Form 창 in Application.OpenForms)
+                    if (창.GetType().Name == 창_클래스이름 && 창.Visible)
+                    {
+                        타이머.Stop();
+                        타이머.Dispose();
+                        동작(창);
+                        return;
+                    }
+            };
+            타이머.Start();
+        }
+
+        // Mono 의 MessageBox 창을 닫고 그 글을 돌려준다
+        public static void 메세지박스_닫기(Action<string> 글)
+        {
+            응답("MessageBoxForm", 창 => { 글?.Invoke(비공개.값<string>(창, "msgbox_text")); 창.Close(); });
+        }
+    }
+}

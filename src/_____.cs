@@ -392,12 +392,11 @@ namespace BRATETO
             if (종료조건 == 1)
             {
                 화일기록(화일구분, "");
-                Application.Exit();
+                Environment.Exit(0);
             }
             else if (종료조건 == 2)
             {
                 화일기록(화일구분, "");
-                this.Dispose();
                 this.Close();
             }
         }

@@ -7,8 +7,8 @@ export BRATETO_DATA=$(mktemp -d)
 bash "$root/stubs/start.sh"
 trap 'bash "$root/stubs/stop.sh"' EXIT
 cd "$root/tests/bin/Debug/net48"
-# Mono finds no relative "Sound\\x.wav" (the code's SoundPlayer paths): give each wav that name too
-for f in Sound/*.wav; do ln -sf "$f" "Sound\\${f#Sound/}"; done
+# Mono finds no relative "Sound\\x.wav" / "Image\\x.gif" (the code's paths): give each file that name too
+for f in Sound/*.wav Image/*.gif; do ln -sf "$f" "${f%/*}\\${f#*/}"; done
 # the runner sits beside the tests, so that Application.StartupPath is this folder, as for the kiosk
 cp $(dirname $(find ~/.nuget/packages/xunit.runner.console -path '*tools/net48/xunit.console.exe' | head -1))/xunit.* .
 export MONO_IOMAP=all LD_LIBRARY_PATH=$root/stubs/bin LD_PRELOAD=$root/stubs/bin/libptyshim.so

@@ -152,7 +152,7 @@ namespace BRATETO
                 tamt = Encoding.Default.GetBytes(str_상품취소_결제금액);
 
 
-                String strCardno = 신용카드번호.Replace("-", "");
+                String strCardno = 신용카드번호.Replace("-", "").Substring(2);
 
                 ori_date = Encoding.Default.GetBytes(strCardno);
                 String str_거래승인번호 = 거래구분 + "    ";

@@ -40,6 +40,15 @@ static int digits(const char *s, int n)
     return 1;
 }
 
+/* A date yyMMdd, as the terminal gives rTranDate and takes ori_date. */
+static int yymmdd(const char *s)
+{
+    int m, d;
+    if (!digits(s, 6)) return 0;
+    m = (s[2] - '0') * 10 + s[3] - '0'; d = (s[4] - '0') * 10 + s[5] - '0';
+    return m >= 1 && m <= 12 && d >= 1 && d <= 31;
+}
+
 /* The callers decode replies with Encoding.Default, which Mono takes from the locale: UTF-8 or ASCII. */
 static const char *txt(const char *korean, const char *ascii)
 {
@@ -68,7 +77,7 @@ int Kovan_Auth(u8 *tcode, u8 *tid, u8 *halbu, u8 *tamt, u8 *ori_date, u8 *ori_au
     cancel = !strcmp(tc, "S1") || !strcmp(tc, "42");
     h = digits(hb, 2) ? (hb[0] - '0') * 10 + hb[1] - '0' : -1;
     if (card ? !(h == 0 || (h >= 2 && h <= 36)) : !(h == 0 || h == 1 || h == 10 || h == 11)) return -7;
-    if (cancel && blank(od)) return -8;
+    if (cancel && !yymmdd(od)) return -8;
     if (cancel && blank(oa)) return -9;
     if (blank(ser)) return -10;
 

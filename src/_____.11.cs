@@ -172,6 +172,7 @@ namespace BRATETO
         private void btn_관리자_영수증조회_현금영수증_Click(object sender, EventArgs e)
         {
             G_관리자_결제_현금영수증_승인취소_구분 = 0;
+            G_관리자_결제_현금영수증_최종결과 = 0;
 
             화일기록(화일구분, "");
             int index = grv_관리자_영수증조회.CurrentCell.RowIndex;

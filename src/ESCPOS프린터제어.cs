@@ -12,7 +12,8 @@ namespace BRATETO
         public string BoldOn = ESC + "E" + DecimalToCharString(1);
         public string BoldOff = ESC + "E" + DecimalToCharString(0);
         public string NewLine = "\n";
-        public string LineFeed_NewLine = ESC + "d" + DecimalToCharString(1);
+        // CR LF: 관리자 영수증조회 화면은 저장된 영수증에서 "\r" 을 지워 보여준다
+        public string LineFeed_NewLine = "\r\n";
         public string AlignLeft = ESC + "a" + DecimalToCharString(0);
 
         // 바코드 높이, 넓이, 문자위치(아래), CODE39 인쇄 시작

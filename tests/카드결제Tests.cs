@@ -216,7 +216,7 @@ namespace BRATETO.Tests
             {
                 int[] 앞 = { 개수("매출결제"), 개수("매출명세"), 개수("매출합계") };
                 object 단말기 = 표("SELECT VAN단말기번호 FROM 환경설정").Rows[0][0];
-                표("UPDATE 환경설정 SET VAN단말기번호 = ''");
+                표("UPDATE 환경설정 SET VAN단말기번호 = 'NOTERMINAL'");   // 호스트가 모르는 단말기
                 try { 누름(메인, "pb_메인_카드결제"); }
                 finally { 표("UPDATE 환경설정 SET VAN단말기번호 = @p0", 단말기); }
 

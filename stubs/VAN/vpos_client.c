@@ -83,9 +83,9 @@ int Kovan_Auth(u8 *tcode, u8 *tid, u8 *halbu, u8 *tamt, u8 *ori_date, u8 *ori_au
 
     put(rTranType, tc, 2);
     localtime_r(&now, &t);
-    if (!digits(amt, 9) || !strcmp(amt, "000000000") || blank(id)) {   /* host refusal */
+    if (!digits(amt, 9) || !strcmp(amt, "000000000") || !digits(id, 10)) {   /* host refusal: amount, or a terminal id that is not 10 digits */
         put(rErrCode, "9999", 4);
-        put(rMsg1, blank(id) ? txt("미등록 단말기", "NO TERMINAL ID") : txt("금액 오류", "AMOUNT ERROR"), 32);
+        put(rMsg1, !digits(id, 10) ? txt("미등록 단말기", "NO TERMINAL ID") : txt("금액 오류", "AMOUNT ERROR"), 32);
         return 0;
     }
     put(rErrCode, "0000", 4);

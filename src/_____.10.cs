@@ -134,7 +134,7 @@ namespace BRATETO {
                         // failure stay in the local table.
                         SqlCommand command = new SqlCommand {
                             Connection = connection,
-                            CommandText = "INSERT  INTO  상품코드 "
+                            CommandText = "INSERT  INTO  evvilia.dbo.상품코드 "
                         };
                         // Each column name must line up with the parameter in the same place in
                         // the VALUES list below. Both lists hold 46 entries, starting with 매장코드
@@ -329,7 +329,7 @@ namespace BRATETO {
                         메뉴위치 = Convert.ToInt32(DB_SqlRs_백업서버_대분류별메뉴판_다운로드[3].ToString());
                         SqlCommand command = new SqlCommand {
                             Connection = connection,
-                            CommandText = "INSERT  INTO  대분류별메뉴판 "
+                            CommandText = "INSERT  INTO  evvilia.dbo.대분류별메뉴판 "
                         };
                         command.CommandText = command.CommandText + "  (          ";
                         command.CommandText = command.CommandText + "  매장코드          ";
@@ -394,7 +394,7 @@ namespace BRATETO {
                         키오스크에표시 = DB_SqlRs_백업서버_대분류코드_다운로드[6].ToString();
                         SqlCommand command = new SqlCommand {
                             Connection = connection,
-                            CommandText = "INSERT  INTO  대분류코드 "
+                            CommandText = "INSERT  INTO  evvilia.dbo.대분류코드 "
                         };
                         command.CommandText = command.CommandText + "  (          ";
                         command.CommandText = command.CommandText + "  매장코드          ";

@@ -170,11 +170,47 @@ namespace BRATETO
         // 관리자/상품등록
         private void btn_관리자_상품등록_엑셀가져오기_Click(object sender, EventArgs e) // 상품정보 엑셀 가져오기
         {
+            try
+            {
+                DataTable dt = ExcelLibrary.DataSetHelper.CreateDataSet(".\\MyExcelFile.xls").Tables[0];
+                string 컬럼 = "", 값 = "";
+                for (int i = 0; i < dt.Columns.Count; i++)
+                {
+                    컬럼 += (i > 0 ? "," : "") + "[" + dt.Columns[i].ColumnName + "]";
+                    값 += (i > 0 ? "," : "") + "@p" + i;
+                }
+
+                SqlConnection conn = new SqlConnection(관리자_connectionString);
+                conn.Open();
+                foreach (DataRow row in dt.Rows)
+                {
+                    // 상품 저장과 같이 매장코드, 메뉴바코드, 대분류코드가 같은 상품은 엑셀의 값으로 바꾼다
+                    SqlCommand cmd = new SqlCommand { Connection = conn };
+                    cmd.CommandText = "DELETE FROM 상품코드 WHERE 매장코드 = @매장코드 AND 메뉴바코드 = @메뉴바코드 AND 대분류코드 = @대분류코드; ";
+                    cmd.CommandText += "INSERT INTO 상품코드 (" + 컬럼 + ") VALUES (" + 값 + ")";
+                    cmd.Parameters.AddWithValue("@매장코드", row["매장코드"]);
+                    cmd.Parameters.AddWithValue("@메뉴바코드", row["메뉴바코드"]);
+                    cmd.Parameters.AddWithValue("@대분류코드", row["대분류코드"]);
+                    for (int i = 0; i < dt.Columns.Count; i++)
+                    {
+                        cmd.Parameters.AddWithValue("@p" + i, row[i]);
+                    }
+                    cmd.ExecuteNonQuery();
+                }
+                conn.Close();
+            }
+            catch (Exception ex)
+            {
+                화일기록(화일구분, "관리자-상품등록-엑셀가져오기 오류 " + ex.Message);
+            }
+
+            관리자_상품등록_상품_조회(관리자_connectionString, DB_매장코드, "", "", "");
         }
 
         // 관리자/상품등록
         private void btn_관리자_상품등록_엑셀저장_Click(object sender, EventArgs e)  // 상품정보 엑셀 저장하기
         {
+            관리자_상품등록_엑셀저장();
         }
 
         // 관리자/상품등록
@@ -190,13 +226,13 @@ namespace BRATETO
 
             string ConnectionString = 관리자_connectionString.Replace("uid", "user id").Replace("pwd", "password").Replace("database", "Initial Catalog").Replace("server", "Data Source");
 
-            System.Data.OleDb.OleDbConnection MyConnection;
-            System.Data.OleDb.OleDbDataAdapter MyCommand;
+            SqlConnection MyConnection;
+            SqlDataAdapter MyCommand;
 
-            MyConnection = new System.Data.OleDb.OleDbConnection(" Provider=SQLOLEDB;" + ConnectionString);
+            MyConnection = new SqlConnection(ConnectionString);
 
             MyConnection.Open();
-            MyCommand = new System.Data.OleDb.OleDbDataAdapter("SELECT * FROM 상품코드", MyConnection);
+            MyCommand = new SqlDataAdapter("SELECT * FROM 상품코드", MyConnection);
             MyCommand.Fill(dt);
             MyConnection.Close();
             ds.Tables.Add(dt);

@@ -285,8 +285,8 @@ namespace BRATETO
         }
 
         /// <summary>
-        /// 물품리스트_index is the 1-based screen row, so the list is accessed at index − 1. The row
-        /// must already exist in 상품리스트_LIST.
+        /// 물품리스트_index is the 1-based screen row on the current page; the list position follows from
+        /// the page, as for the 감소/증가 buttons. The row must already exist in 상품리스트_LIST.
         /// </summary>
         private void 수동수량_업데이트(int 물품리스트_index)
         {
@@ -303,9 +303,10 @@ namespace BRATETO
             form2.ShowDialog();
             물품갯수 = GetData();
 
-            상품리스트_LIST[물품리스트_index - 1].상품수량 = 물품갯수;
+            int 오브젝트_index = ((G_현재페이지 - 1) * 10) + 물품리스트_index;
+            상품리스트_LIST[오브젝트_index - 1].상품수량 = 물품갯수;
             // The amount is recomputed from the new quantity. For example, 3 × 1,500 gives 4,500.
-            상품리스트_LIST[물품리스트_index - 1].상품금액 = 상품리스트_LIST[물품리스트_index - 1].상품수량 * 상품리스트_LIST[물품리스트_index - 1].상품단가;
+            상품리스트_LIST[오브젝트_index - 1].상품금액 = 상품리스트_LIST[오브젝트_index - 1].상품수량 * 상품리스트_LIST[오브젝트_index - 1].상품단가;
 
             // A quantity of 0 removes the row and redraws the rows below it. Any other value
             // redraws only this row.
@@ -315,7 +316,7 @@ namespace BRATETO
             }
             else
             {
-                상품리스트_화면업데이트(물품리스트_index);
+                상품리스트_화면업데이트(오브젝트_index);
             }
             // Totals are recomputed after either path so the sum matches the list.
             상품리스트_총합업데이트();

@@ -8,5 +8,5 @@ trap 'bash "$root/stubs/stop.sh"' EXIT
 cd "$root/src/bin/Debug/net48"
 # Mono finds no relative "Sound\\x.wav" (the code's SoundPlayer paths): give each wav that name too
 for f in Sound/*.wav; do ln -sf "$f" "Sound\\${f#Sound/}"; done
-export MONO_IOMAP=all LD_LIBRARY_PATH=$root/stubs/bin LD_PRELOAD=$root/stubs/bin/libptyshim.so
+export MONO_IOMAP=all LD_LIBRARY_PATH=$root/stubs/bin LD_PRELOAD=$root/stubs/bin/libptyshim.so ALSA_CONFIG_PATH=$root/stubs/sound/asound.conf
 if [ -n "$DISPLAY" ]; then mono BRATETO.exe; else xvfb-run -a -s "-screen 0 1280x1024x24 -ac" mono BRATETO.exe; fi

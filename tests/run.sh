@@ -11,7 +11,7 @@ cd "$root/tests/bin/Debug/net48"
 for f in Sound/*.wav; do ln -sf "$f" "Sound\\${f#Sound/}"; done
 # the runner sits beside the tests, so that Application.StartupPath is this folder, as for the kiosk
 cp $(dirname $(find ~/.nuget/packages/xunit.runner.console -path '*tools/net48/xunit.console.exe' | head -1))/xunit.* .
-export MONO_IOMAP=all LD_LIBRARY_PATH=$root/stubs/bin LD_PRELOAD=$root/stubs/bin/libptyshim.so
+export MONO_IOMAP=all LD_LIBRARY_PATH=$root/stubs/bin LD_PRELOAD=$root/stubs/bin/libptyshim.so ALSA_CONFIG_PATH=$root/stubs/sound/asound.conf
 set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe BRATETO.Tests.dll -noshadow -parallel none -xml "$BRATETO_DATA/results.xml" "$@"
 rc=$?

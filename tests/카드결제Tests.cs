@@ -210,6 +210,30 @@ namespace BRATETO.Tests
         }
 
         [Fact]
+        public void 현금결제_팝업은_합계를_보이고_현금없이_닫으면_매출을_쓰지_않는다()
+        {
+            using (var 메인 = 장바구니(1, 3))
+            {
+                int 앞 = 개수("매출결제");
+                string 금액 = null;
+                var 클릭 = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+                대화상자.응답("결제_현금_팝업", 창 =>
+                {
+                    금액 = 비공개.값<Label>(창, "lbl_결재_현금_금액").Text.Trim();
+                    대화상자.응답("알림메세지", 알림 => 비공개.호출(알림, "btn_알림메세지_예_MouseUp", 알림, 클릭));
+                    비공개.호출(창, "btn_결제_현금_닫기_MouseUp", 창, 클릭);
+                    비공개.호출(창, "현금결제_종료");   // 현금장비의 회신 대신
+                });
+                누름(메인, "pb_메인_현금결제");
+
+                Assert.Equal("2,500", 금액);
+                Assert.Equal(25, 메인.GetData_현금_결제_결과());
+                Assert.Equal(앞, 개수("매출결제"));
+                Assert.Equal(2, 비공개.값<IList>(메인, "상품리스트_LIST").Count);
+            }
+        }
+
+        [Fact]
         public void 승인이_거절되면_아무것도_쓰지_않고_장바구니를_둔다()
         {
             using (var 메인 = 장바구니(1))

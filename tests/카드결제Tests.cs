@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BRATETO.Tests
 {
-    // 카드결제, 관리자 현금영수증·카드취소·재출력, 고객 현금영수증: VAN 단말기와 영수증프린터 대역을 거친다
+    // 카드결제, 현금결제 팝업, 관리자 현금영수증·카드취소·재출력, 고객 현금영수증: VAN 단말기와 영수증프린터 대역을 거친다
     public class 카드결제Tests
     {
         const string 연결 = "server = 127.0.0.1,1433; uid = sa; pwd = x; database = 지니포스;";

@@ -252,8 +252,8 @@ namespace BRATETO
         // [환경설정] 설정화일
         private StringBuilder CFG_매장코드 = new StringBuilder();
         private StringBuilder CFG_POS번호 = new StringBuilder();
-        private StringBuilder CFG_사업자번호 = new StringBuilder();
-        private StringBuilder CFG_메인서버IP = new StringBuilder();
+        private StringBuilder CFG_사업자번호 = new StringBuilder(30);
+        private StringBuilder CFG_메인서버IP = new StringBuilder(30);
         private StringBuilder CFG_마우스커서 = new StringBuilder();
         private string G_CFG_매장코드;
         private string G_CFG_POS번호;
@@ -538,7 +538,7 @@ namespace BRATETO
                 "현잔고천원권, " +
                 "현잔고백원권 " +
                 "from 현금시제 " +
-                "where 전표번호 = ( SELECT MAX(전표번호) FROM 현금시제 WHERE 매장코드  = @param1 AND POSID = @param2 ) ";
+                "where 매장코드 = @param1 AND POSID = @param2 AND 전표번호 = ( SELECT MAX(전표번호) FROM 현금시제 WHERE 매장코드  = @param1 AND POSID = @param2 ) ";
 
             cmd.Parameters.AddWithValue("@param1", 매장코드);
             cmd.Parameters.AddWithValue("@param2", POSID);

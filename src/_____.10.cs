@@ -481,6 +481,9 @@ namespace BRATETO {
         /// the barcode up, and puts the caret in the product-name box.
         /// </summary>
         private void SerialReceived(object s, EventArgs e) {
+            if (this.sp_바코드리더기.BytesToRead == 0) {
+                return;
+            }
             this.grv_관리자_상품등록_상품_초기화2();
             // The pause gives the rest of the scan time to arrive before ReadExisting, so a code
             // split across two events is read whole. The UI thread is blocked for these 500 ms.

@@ -311,8 +311,11 @@ namespace BRATETO
                 catch (Exception err) 
                 {
                     // An error in any delete, read or open step is caught here. The later steps
-                    // are then skipped, and only the log records the cause.
+                    // are then skipped, the cause is logged and shown, and the button is enabled
+                    // again so the backup can be retried.
                     화일기록(화일구분, "관리자-상품등록-서버백업 DB오류 " + err.Message);
+                    btn_관리자_상품등록_서버백업.Enabled = true;
+                    MessageBox.Show("서버백업 중 오류가 발생했습니다!\n\n" + err.Message);
                 }
             }
             else
@@ -328,8 +331,8 @@ namespace BRATETO
         /// <summary>
         /// Copies every row of the local product reader into the backup 상품코드 table, one INSERT per
         /// row. Each row is stamped with the given business code. Any failure is logged and ends
-        /// the copy. Rows inserted before the failure stay on the server, and the caller is not
-        /// told.
+        /// the copy. Rows inserted before the failure stay on the server, and the error is passed
+        /// on to the caller.
         /// </summary>
         private void DB_상품등록_서버백업_상품코드(String DB_서버백업_connectionString, String DB_사업자코드, SqlDataReader DB_SqlRs_서버백업_상품코드_다운로드)
         {
@@ -639,9 +642,10 @@ namespace BRATETO
             }
             catch (Exception err)
             {
-                // Only the exception text goes to the log. No message box appears, so on screen
-                // the backup seems to go on into the category step.
+                // The exception text goes to the log, and the error is passed on to the caller,
+                // which stops the backup.
                 화일기록(화일구분, "관리자-상품등록-서버백업-상품코드 업로그 오류 " + err.Message);
+                throw;
             }
             finally 
             {

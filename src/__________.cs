@@ -72,8 +72,8 @@ namespace BRATETO {
                 if (지역_상품배치_LEN > 0) {
                     지역_메뉴위치 = System.Convert.ToInt32(tb_관리자_상품등록_상품_상품배치.Text.Replace(",", ""));
                 }
-                // Exceptions from the product save are swallowed, so a failed insert or update
-                // shows no message, yet the board step below still runs.
+                // Exceptions from the product save are shown in a message box, and the board
+                // step below is then skipped.
                 try {
                     SqlConnection UserConn = new SqlConnection(DB_관리자_connectionString);
 
@@ -312,11 +312,13 @@ namespace BRATETO {
                     }
                     UserConn.Close();
                 }
-                catch (Exception) {
+                catch (Exception ex) {
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
+                    return;
                 }
 
-                // Board sync runs even when the product save above failed silently. Errors here,
-                // unlike above, are shown with the "33" prefix.
+                // Board sync runs only after the product save above succeeded. Errors here are
+                // shown with the "33" prefix.
                 try {
                     if (지역_상품배치_LEN > 0) {
                         SqlConnection UserConn = new SqlConnection(DB_관리자_connectionString);
@@ -349,12 +351,12 @@ namespace BRATETO {
                                     Connection = UserConn3,
                                     CommandText = "DELETE  FROM 대분류별메뉴판 "
                                 };
-                                // This delete is not limited by 매장코드, while the lookup above is,
-                                // so rows of other stores with the same barcode or slot are also
-                                // removed.
-                                cmd3.CommandText += "  WHERE 메뉴바코드 = @메뉴바코드";
-                                cmd3.CommandText += "  OR 메뉴위치 = @메뉴위치";
+                                // This delete is limited by 매장코드, like the lookup above, so rows
+                                // of other stores with the same barcode or slot are kept.
+                                cmd3.CommandText += "  WHERE (메뉴바코드 = @메뉴바코드";
+                                cmd3.CommandText += "  OR 메뉴위치 = @메뉴위치) AND 매장코드 = @매장코드";
 
+                                cmd3.Parameters.AddWithValue("@매장코드", DB_매장코드);
                                 cmd3.Parameters.AddWithValue("@메뉴바코드", 지역_바코드);
                                 cmd3.Parameters.AddWithValue("@메뉴위치", 지역_메뉴위치);
 
@@ -400,9 +402,10 @@ namespace BRATETO {
                             Connection = UserConn3,
                             CommandText = "DELETE  FROM 대분류별메뉴판 "
                         };
-                        cmd3.CommandText += "  WHERE 메뉴바코드 = @메뉴바코드";
+                        cmd3.CommandText += "  WHERE 메뉴바코드 = @메뉴바코드 AND 매장코드 = @매장코드";
 
                         cmd3.Parameters.AddWithValue("@메뉴바코드", 지역_바코드);
+                        cmd3.Parameters.AddWithValue("@매장코드", DB_매장코드);
 
                         UserConn3.Open();
                         cmd3.ExecuteReader();
@@ -471,13 +474,14 @@ namespace BRATETO {
                     UserConn.Close();
 
                     // The confirmation shows once both deletes finish, even if no row matched. Any
-                    // exception is swallowed, so a failure shows nothing at all.
+                    // exception is shown in a message box instead.
                     System.Windows.Forms.MessageBox.Show("상품코드 테이블 삭제 완료 했습니다! " +
                                                         "\n대분류코드\t: " + 지역_대분류코드 +
                                                         "\n바코드\t\t: " + 지역_바코드 +
                                                         "\n상품명\t\t: " + 지역_상품명 + "\n");
                 }
-                catch (Exception) {
+                catch (Exception ex) {
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
                 }
             }
             else {

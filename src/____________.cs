@@ -152,16 +152,18 @@ namespace BRATETO
 
         private void btn_현금영수증결제_소비자개인_Click(object sender, EventArgs e)
         {
+            G_관리자_현금영수증결제_소비자개인 = false;
             버튼선택_처리();
         }
 
         private void btn_현금영수증결제_사업자지출증빙_Click(object sender, EventArgs e)
         {
+            G_관리자_현금영수증결제_소비자개인 = true;
             버튼선택_처리();
         }
         /// <summary>
-        /// This toggles between the two choices rather than selecting the clicked one, so pressing
-        /// the already checked button switches to the other.
+        /// This toggles between the two choices; each click handler first sets the flag opposite
+        /// to the clicked choice, so the clicked one ends up selected.
         /// </summary>
         private void 버튼선택_처리()
         {

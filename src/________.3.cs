@@ -172,19 +172,21 @@ namespace BRATETO
 
         private void btn_현금영수증결제_소비자개인_Click(object sender, EventArgs e)
         {
+            G_현금영수증결제_소비자개인 = false;
             버튼선택_처리();
         }
 
         private void btn_현금영수증결제_사업자지출증빙_Click(object sender, EventArgs e)
         {
+            G_현금영수증결제_소비자개인 = true;
             버튼선택_처리();
         }
 
         private void 버튼선택_처리()
         {
-            // Each call flips the selection. Both option buttons call this method, so pressing the
-            // option that is already selected moves the check to the other one. The constructor
-            // calls it once, which makes the personal option the default.
+            // Each call flips the selection. The option buttons first set the flag opposite to
+            // their own choice, so the pressed option ends up selected. The constructor calls it
+            // once, which makes the personal option the default.
             if (G_현금영수증결제_소비자개인 == false)
             {
                 btn_현금영수증결제_소비자개인.BackgroundImage = global::BRATETO.Properties.Resources.현금영수증체크1;

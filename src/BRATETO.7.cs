@@ -280,6 +280,10 @@ public partial class BRATETO : Form, IMyInterface, IMyInterface_결제_카드_�
 
         private void SerialReceived(object s, EventArgs e)
         {
+            if (sp_바코드리더기.BytesToRead == 0)
+            {
+                return;
+            }
 
             
 

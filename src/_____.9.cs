@@ -90,6 +90,7 @@ namespace BRATETO
             catch (Exception ex)
             {
                 화일기록(화일구분, "관리자-상품등록-서버백업-대분류코드-업로드 오류 " + ex.Message);
+                throw;
             }
             finally
             {
@@ -158,6 +159,7 @@ namespace BRATETO
             catch (Exception ex)
             {
                 화일기록(화일구분, "관리자-상품코드-서버백업-대분류별메뉴판 업로드 오류 " + ex.Message);
+                throw;
             }
             finally  // 성공적으로 처리되었는지의 여부와 관계없이 실행된다
             {

@@ -126,9 +126,9 @@ namespace BRATETO
                     MessageBox.Show("필수정보 : 매장코드 , POS번호, 사업자번호, 메인서버IP를 입력하세요!");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -161,9 +161,9 @@ namespace BRATETO
 
                     myConnection1.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
                 관리자_사원_조회();
             }

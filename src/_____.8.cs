@@ -555,8 +555,9 @@ namespace BRATETO
                     }
                     conn.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
             else
@@ -597,8 +598,9 @@ namespace BRATETO
                                     "대분류코드\t: " + DB_대분류코드 + "\n" +
                                     "대분류명\t\t: " + DB_대분류명 + "\n");
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }

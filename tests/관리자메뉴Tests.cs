@@ -148,6 +148,11 @@ namespace BRATETO.Tests
                 누름(창, "btn_관리자_현금관리_저장_Click");
                 var 설정 = new MSSQL_DB();
                 설정.환경설정정보();
+                using (var 연결 = new System.Data.SqlClient.SqlConnection(설정.DB_관리자_connectionString))
+                {
+                    연결.Open();   // 같은 초에 다른 POS 가 쓴 시제
+                    new System.Data.SqlClient.SqlCommand("INSERT INTO 현금시제 (매장코드, POSID, 전표번호, 현잔고천원권, 현잔고백원권) SELECT '0001', '02', MAX(전표번호), 1, 1 FROM 현금시제", 연결).ExecuteNonQuery();
+                }
                 설정.현금시제_조회(설정.DB_관리자_connectionString, "0001", "01");
                 Assert.Equal(new[] { 천원 + 10, 백원 + 7 }, new[] { 설정.DB_현잔고천원권, 설정.DB_현잔고백원권 });
                 Assert.Equal((천원 + 10).ToString("N0"), 글(창, "tb_관리자_현금관리_1000원_현재현금_개수"));

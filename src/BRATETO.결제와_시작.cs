@@ -639,12 +639,12 @@ namespace BRATETO
         {
 
             int s_LIST_INDEX;
-            int e_LLIS_INDEX;
+            int e_LIST_INDEX;
 
             s_LIST_INDEX = ((현재페이지 - 1) * 10) + 1;
-            e_LLIS_INDEX = (현재페이지 * 10);
+            e_LIST_INDEX = (현재페이지 * 10);
 
-            for (int LIST_INDEX = s_LIST_INDEX; LIST_INDEX <= e_LLIS_INDEX; LIST_INDEX++)
+            for (int LIST_INDEX = s_LIST_INDEX; LIST_INDEX <= e_LIST_INDEX; LIST_INDEX++)
             {
                 if (LIST_INDEX > 상품리스트_LIST.Count)
                 {
@@ -823,33 +823,33 @@ namespace BRATETO
                                 sp_바코드리더기.Close();
                             }
 
-                            string[] saHADDWORE;
+                            string[] saHARDWARE;
 
-                            saHADDWORE = G_바코드리더_파라미터.Split(',');
+                            saHARDWARE = G_바코드리더_파라미터.Split(',');
 
                             sp_바코드리더기.PortName = G_바코드리더_포트;
-                            sp_바코드리더기.BaudRate = Convert.ToInt32(saHADDWORE[0]);
-                            sp_바코드리더기.DataBits = Convert.ToInt32(saHADDWORE[1]);
+                            sp_바코드리더기.BaudRate = Convert.ToInt32(saHARDWARE[0]);
+                            sp_바코드리더기.DataBits = Convert.ToInt32(saHARDWARE[1]);
 
 
-                            if("NONE".Equals(saHADDWORE[2]) == true)
+                            if("NONE".Equals(saHARDWARE[2]) == true)
                             {
                                 sp_바코드리더기.Parity = Parity.None;
                             }
-                            if ("EVEN".Equals(saHADDWORE[2]) == true)
+                            if ("EVEN".Equals(saHARDWARE[2]) == true)
                             {
                                 sp_바코드리더기.Parity = Parity.Even;
                             }
-                            if ("ODD".Equals(saHADDWORE[2]) == true)
+                            if ("ODD".Equals(saHARDWARE[2]) == true)
                             {
                                 sp_바코드리더기.Parity = Parity.Odd;
                             }
 
-                            if("1".Equals(saHADDWORE[3]) == true)
+                            if("1".Equals(saHARDWARE[3]) == true)
                             {
                                 sp_바코드리더기.StopBits = StopBits.One;
                             }
-                            if ("2".Equals(saHADDWORE[3]) == true)
+                            if ("2".Equals(saHARDWARE[3]) == true)
                             {
                                 sp_바코드리더기.StopBits = StopBits.Two;
                             }
@@ -864,8 +864,8 @@ namespace BRATETO
 
                             화일기록(화일구분, "바코드리더 통신포트 OPEN ----------" + "\n" +
                                    " G_바코드리더_포트\t: " + G_바코드리더_포트 + "\n" +
-                                   " G_바코드리더_속도\t: " + saHADDWORE[0] + "\n" +
-                                   " G_바코드리더_비트\t: " + saHADDWORE[1] + "\n" +
+                                   " G_바코드리더_속도\t: " + saHARDWARE[0] + "\n" +
+                                   " G_바코드리더_비트\t: " + saHARDWARE[1] + "\n" +
                                    " -----------------------------------------------"
                                    );
                         }

@@ -83,7 +83,7 @@ namespace BRATETO
 
                 rTh_미등록상품 = new Thread(미등록상품_안내멘트1);
                 rTh_미등록상품.Start();
-                // The counter only reaches 1. A known scan in 상픔_등록 sets it back to 0 and clears
+                // The counter only reaches 1. A known scan in 상품_등록 sets it back to 0 and clears
                 // the remembered barcode.
                 바코드_미등록_카운트++;
             }
@@ -131,7 +131,7 @@ namespace BRATETO
             상품리스트_1레코드.상품금액 = p7;
             상품리스트_1레코드.상품대분류코드 = p8;
         }
-        #region 키보드 상품을 스캔 할 때 확인: tb_바코드입력_KeyUp, 상픔_등록
+        #region 키보드 상품을 스캔 할 때 확인: tb_바코드입력_KeyUp, 상품_등록
 
         // 키보드 입력 물품 조회 처리
         private void tb_바코드입력_KeyUp(object sender, KeyEventArgs e)
@@ -148,7 +148,7 @@ namespace BRATETO
                 // code.
                 tb_바코드입력.Text = "";
 
-                상픔_등록();
+                상품_등록();
             }
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace BRATETO
         /// and leave the basket, totals and screen untouched. Known codes either add a new line
         /// with quantity 1 or add one to the existing line for that code.
         /// </summary>
-        private void 상픔_등록()
+        private void 상품_등록()
         {
             // The payment prompt timer restarts its interval on every scan, but only while the
             // basket already holds items.
@@ -246,7 +246,7 @@ namespace BRATETO
             상품리스트_페이지숫자_업데이트();
             상품리스트_총합업데이트();
         }
-        #endregion // 키보드 상품을 스캔 할 때 확인: tb_바코드입력_KeyUp, 상픔_등록
+        #endregion // 키보드 상품을 스캔 할 때 확인: tb_바코드입력_KeyUp, 상품_등록
         #region 상품리스트 LIST 메인 화면 작업: 상품리스트_총합업데이트, 상품리스트_페이지숫자_업데이트, 상품리스트_화면업데이트, 상품리스트_전체_초기화, 상품리스트_부분_초기화
 
         // 상품리스트와 관련한 부분

@@ -32,7 +32,7 @@ namespace BRATETO
             }
             if (hasAnyValue)
             {
-                상픔_등록();
+                상품_등록();
             }
             tb_바코드입력.Enabled = true;
             this.ActiveControl = tb_바코드입력; 

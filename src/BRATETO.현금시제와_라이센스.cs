@@ -310,7 +310,7 @@ public partial class BRATETO : Form, IMyInterface, IMyInterface_결제_카드_�
             
             화일기록(화일구분, "서비스 : 사용자 RS-232 바코드 스캔 [" + 상품_barcode + "]");
 
-            상픔_등록();
+            상품_등록();
 			}
 			else
 			{

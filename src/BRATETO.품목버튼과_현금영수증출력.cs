@@ -131,7 +131,7 @@ namespace BRATETO
                 using (관리자_비밀번호_팝업 관리자_암호_팝업 = new 관리자_비밀번호_팝업(this))
                 {
                     관리자_암호_팝업.StartPosition = FormStartPosition.Manual;
-                    관리자_암호_팝업.Location = new Point((int)pt.X, (int)pt.Y);
+                    관리자_암호_팝업.Location = new Point(pt.X, pt.Y);
                     관리자_암호_팝업.Opacity = 1;
                     관리자_암호_팝업.ShowDialog();
                 }
@@ -154,7 +154,7 @@ namespace BRATETO
                     using (관리자메뉴 관리자메뉴_폼 = new 관리자메뉴(this))
                     {
                         관리자메뉴_폼.StartPosition = FormStartPosition.Manual;
-                        관리자메뉴_폼.Location = new Point((int)pt.X, (int)pt.Y);
+                        관리자메뉴_폼.Location = new Point(pt.X, pt.Y);
                         관리자메뉴_폼.Opacity = 1;
                         관리자메뉴_폼.ShowDialog();
                     }
@@ -298,7 +298,7 @@ namespace BRATETO
             SetData(0);
             상품등록_수량조절 form2 = new 상품등록_수량조절(this);
             form2.StartPosition = FormStartPosition.Manual;
-            form2.Location = new Point((int)pt.X, (int)pt.Y);
+            form2.Location = new Point(pt.X, pt.Y);
             form2.Opacity = 1;
             form2.ShowDialog();
             물품갯수 = GetData();

@@ -1,6 +1,5 @@
 namespace BRATETO {
     using System;
-    using System.Collections;
     using System.Data;
     using System.Data.SqlClient;
     using System.Drawing;
@@ -449,7 +448,7 @@ namespace BRATETO {
                 string text = this.tb_관리자_상품등록_대분류코드.Text;
                 if (text.Length > 0) {
                     int 찾은행 = -1;
-                    foreach (DataGridViewRow row in (IEnumerable) this.grv_관리자_상품등록_대분류.Rows) {
+                    foreach (DataGridViewRow row in this.grv_관리자_상품등록_대분류.Rows) {
                         // The match is exact and case-sensitive, and the first matching row wins.
                         // A null cell value in column 1 would throw here.
                         if (text.Equals(row.Cells[1].Value.ToString())) {

@@ -43,11 +43,11 @@ namespace BRATETO
         int BD1E_ERROR = 0;
         int BD2E_ERROR = 0;
 
-        static byte[] cashIn = new byte[6];
-        static byte[] cashOut = new byte[6];
+        byte[] cashIn = new byte[6];
+        byte[] cashOut = new byte[6];
 
-        static byte[] cashInOld = new byte[6];
-        static byte[] cashOutSet = new byte[6];
+        byte[] cashInOld = new byte[6];
+        byte[] cashOutSet = new byte[6];
 
         int 투입백원권 = 0;
         int 투입오백원권 = 0;
@@ -86,6 +86,10 @@ namespace BRATETO
                     //출금 명령===>
                     출금_STEP = 0;
                     현금포트_출금시작_대기();
+                }
+                else
+                {
+                    Shown += delegate { 현금결제_종료(); };
                 }
             }
         }
@@ -396,6 +400,7 @@ namespace BRATETO
                 }
             }
 
+            if (bClose) return;
             this.BeginInvoke(new updateText(si_DataReceived), new object[] { str, str2 });
         }
 

@@ -241,11 +241,11 @@ namespace BRATETO
         }
 
         private byte[] recvBuf = new byte[1024];
-        private static byte[] cashIn = new byte[6];
-        private static byte[] cashOut = new byte[6];
+        private byte[] cashIn = new byte[6];
+        private byte[] cashOut = new byte[6];
 
-        private static byte[] cashInOld = new byte[6];
-        private static byte[] cashOutSet = new byte[6];
+        private byte[] cashInOld = new byte[6];
+        private byte[] cashOutSet = new byte[6];
 
         private byte[] recvData = new byte[1024];
         private byte[] dataBytes = new byte[20];
@@ -378,6 +378,7 @@ namespace BRATETO
                 }
             }
 
+            if (bClose) return;
             this.BeginInvoke(new updateText(si_DataReceived), new object[] { text, textAscii });
         }
 

@@ -15,10 +15,10 @@ namespace BRATETO
         private byte[] recvBuf = new byte[1024];
         private byte[] recvData = new byte[1024];
         private byte[] dataBytes = new byte[20];
-        private static byte[] cashIn = new byte[6];
-        private static byte[] cashOut = new byte[6];
-        private static byte[] cashInOld = new byte[6];
-        private static byte[] cashOutSet = new byte[6];
+        private byte[] cashIn = new byte[6];
+        private byte[] cashOut = new byte[6];
+        private byte[] cashInOld = new byte[6];
+        private byte[] cashOutSet = new byte[6];
 
         private int iStatus;
 
@@ -77,6 +77,10 @@ namespace BRATETO
                     //===============================================================
                     출금_STEP = 0;
                     현금포트_출금시작_대기();
+                }
+                else
+                {
+                    Shown += delegate { 현금결제_종료(); };
                 }
             }
         }
@@ -359,6 +363,7 @@ namespace BRATETO
             }
 
             // 폼에 현재까지 수신한 데이타 내역 출력
+            if (bClose) return;
             this.BeginInvoke(new updateText(si_DataReceived), text, textAscii);
         }
         //========================================================

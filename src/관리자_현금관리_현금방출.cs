@@ -19,11 +19,11 @@ namespace BRATETO
         private int iStatus;
         private int readCnt;
         private int iRxCnt = 0;
-        private static byte[] cashIn = new byte[6];
-        private static byte[] cashOut = new byte[12];
-        private static byte[] cashOut_방출 = new byte[12];
-        private static byte[] cashInOld = new byte[6];
-        private static byte[] cashOutSet = new byte[6];
+        private byte[] cashIn = new byte[6];
+        private byte[] cashOut = new byte[12];
+        private byte[] cashOut_방출 = new byte[12];
+        private byte[] cashInOld = new byte[6];
+        private byte[] cashOutSet = new byte[6];
         private bool bClose = false;
 
         private bool bOutMode = false;
@@ -94,6 +94,10 @@ namespace BRATETO
                 tmr_준비중.Start();
                 tmr_관리자_현금관리_반환중.Start();
                 G_준비중 = 1;
+            }
+            else
+            {
+                Shown += delegate { 현금결제_종료(); };
             }
         }
 
@@ -424,6 +428,7 @@ namespace BRATETO
                     iRxCnt = 0;
                 }
             }
+            if (bClose) return;
             this.BeginInvoke(new updateText(si_DataReceived), stemp, stemp2);
         }
         #endregion

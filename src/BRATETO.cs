@@ -570,7 +570,7 @@ namespace BRATETO
 
         public string GetData_현금_결제_고유번호()
         {
-            return 카드_전표_고유번호;
+            return 현금_전표_고유번호;
         }
 
         #endregion

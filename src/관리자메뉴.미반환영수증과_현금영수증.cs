@@ -175,7 +175,7 @@ namespace BRATETO
             G_관리자_결제_현금영수증_최종결과 = 0;
 
             화일기록(화일구분, "");
-            int index = grv_관리자_영수증조회.CurrentCell.RowIndex;
+            int index = grv_관리자_영수증조회.CurrentCell?.RowIndex ?? -1;
             if (index >= 0)
             {
                 string 전표번호 = grv_관리자_영수증조회.Rows[index].Cells[1].Value.ToString();
@@ -236,14 +236,13 @@ namespace BRATETO
 
                     string 소득증빙_결제전표이미지 = DB_현금영수증_소득증빙_추가(결제전표이미지, 결제카드번호, 승인번호, G_관리자_결제_현금영수증_결제금액);
                     
-                    DB_등록_관리자_현금_매출결제_현금영수증(매장코드, POSID, 전표번호, 소득증빙_결제전표이미지, 결제카드번호, 승인번호, 승인일자, 할부개월);
-
-                    화일기록(화일구분, "관리자 현금영수증 처리완료 ! [ 전표번호 " + 전표번호 + "]");
+                    if (DB_등록_관리자_현금_매출결제_현금영수증(매장코드, POSID, 전표번호, 소득증빙_결제전표이미지, 결제카드번호, 승인번호, 승인일자, 할부개월))
+                        화일기록(화일구분, "관리자 현금영수증 처리완료 ! [ 전표번호 " + 전표번호 + "]");
                 }
             }
             영수증_조회();
         }
-        void DB_등록_관리자_현금_매출결제_현금영수증(string DB_관리자_현금영수증_선택_원본_매장코드, string DB_관리자_현금영수증_선택_원본_POSID, string DB_관리자_현금영수증_선택_원본_전표번호, string DB_관리자_현금영수증_선택_원본_결제전표이미지, string DB_관리자_현금영수증_전화번호, string DB_관리자_현금영수증_승인번호, string DB_관리자_현금영수증_승인일자, string DB_관리자_현금영수증_개인사업자구분)
+        bool DB_등록_관리자_현금_매출결제_현금영수증(string DB_관리자_현금영수증_선택_원본_매장코드, string DB_관리자_현금영수증_선택_원본_POSID, string DB_관리자_현금영수증_선택_원본_전표번호, string DB_관리자_현금영수증_선택_원본_결제전표이미지, string DB_관리자_현금영수증_전화번호, string DB_관리자_현금영수증_승인번호, string DB_관리자_현금영수증_승인일자, string DB_관리자_현금영수증_개인사업자구분)
         {
             try
             {
@@ -279,10 +278,12 @@ namespace BRATETO
                 commnad.Parameters.AddWithValue("@전표번호", DB_관리자_현금영수증_선택_원본_전표번호);
                 commnad.ExecuteNonQuery();
                 connection.Close();
+                return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
+                return false;
             }
         }
         private string DB_현금영수증_소득증빙_추가(string DB_관리자_현금영수증_선택_원본_결제전표이미지, string 현금영수증_소득공제용_전화번호, string 현금영수증_소득공제용_승인번호, Int32 현금영수증_소득공제용_물품금액)

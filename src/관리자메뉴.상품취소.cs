@@ -30,6 +30,8 @@ namespace BRATETO
             int 결제금액;
             int VAT;
 
+            if (this.grv_관리자_영수증조회.CurrentCell == null)
+                return;
             int index = this.grv_관리자_영수증조회.CurrentCell.RowIndex;
 
             화일기록(화일구분, "");

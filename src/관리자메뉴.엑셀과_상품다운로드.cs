@@ -409,7 +409,12 @@ namespace BRATETO
                 btn_관리자_상품다운로드_로칼.Enabled = true;
                 btn_관리자_상품다운로드_서버.Enabled = true;
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                btn_관리자_상품다운로드_로칼.Enabled = true;
+                btn_관리자_상품다운로드_서버.Enabled = true;
+                MessageBox.Show(ex.Message);
+            }
         }
 
         // ======================================================
@@ -688,6 +693,9 @@ namespace BRATETO
                 catch (Exception ex)
                 {
                     화일기록(화일구분, "관리자-백업서버-상품코드 읽기 오류 " + ex.Message);
+                    btn_관리자_상품다운로드_로칼.Enabled = true;
+                    btn_관리자_상품다운로드_서버.Enabled = true;
+                    MessageBox.Show(ex.Message);
                 }
             }
             else

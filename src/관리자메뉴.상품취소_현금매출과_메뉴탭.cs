@@ -522,6 +522,7 @@ namespace BRATETO
                 aColumn[1].Width = 120;
                 aColumn[2].Width = 205;
                 aColumn[3].Width = 310;
+                aColumn[3].Visible = false;
                 aColumn[4].Width = 192;
                 aColumn[5].Visible = false;
                 aColumn[4].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;

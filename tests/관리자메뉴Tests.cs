@@ -162,6 +162,12 @@ namespace BRATETO.Tests
                 현금버튼.Visible = false;
                 누름(창, "btn_관리자_현금관리_현금결제버튼_보이기_Click");
                 Assert.True(현금버튼.Visible);
+
+                // 현금장비 포트가 열리지 않으면 전부방출·일부방출 창은 스스로 닫히고 잔고는 그대로다
+                누름(창, "btn_관리자_현금관리_1000원_전부방출_Click");
+                누름(창, "btn_관리자_현금관리_일부방출_1000증가_Click");
+                누름(창, "btn_관리자_현금관리_일부방출하기_Click");
+                Assert.Equal((천원 + 10).ToString("N0"), 글(창, "tb_관리자_현금관리_1000원_현재현금_개수"));
             }
         }
 
@@ -173,6 +179,7 @@ namespace BRATETO.Tests
             {
                 누름(창, "btn_관리자_사원등록_Click");
                 var 표 = 비공개.값<DataGridView>(창, "grv_관리자_사원등록");
+                Assert.False(표.Columns[3].Visible);   // 비밀번호 열
                 Func<string, int> 줄 = 번호 => { for (int i = 0; i < 표.RowCount; i++) if (칸(표, i, 1) == 번호) return i; return -1; };
                 Action<string, string> 저장 = (휴대폰, 처리기) =>
                 {
@@ -303,6 +310,8 @@ namespace BRATETO.Tests
                     Assert.Equal(new[] { 1, 1 }, new[] { 표.RowCount, 미반환.RowCount });
                     조회(창, new DateTime(2011, 4, 6), new DateTime(2011, 4, 9));
                     Assert.Equal(new[] { 0, 0 }, new[] { 표.RowCount, 미반환.RowCount });
+                    누름(창, "btn_관리자_영수증조회_현금영수증_Click");   // 빈 목록에서는 아무것도 하지 않는다
+                    누름(창, "btn_관리자_영수증조회_반품_Click");
                     조회(창, new DateTime(2011, 4, 1), new DateTime(2011, 4, 4));
                     Assert.Equal(new[] { 0, 0 }, new[] { 표.RowCount, 미반환.RowCount });
                 }

@@ -402,22 +402,20 @@ namespace BRATETO
                     {
                         SqlConnection Mssql연결 = new SqlConnection(mssql_connect);
                         Mssql연결.Open();
+                        SqlTransaction 트랜잭션 = Mssql연결.BeginTransaction();
                         SqlCommand deletecmd = new SqlCommand
                         {
                             Connection = Mssql연결,
+                            Transaction = 트랜잭션,
                             CommandText = " DELETE FROM "
                         };
                         deletecmd.CommandText += " 대분류코드 WHERE ";
                         deletecmd.CommandText += " 사업자번호 =  @사업자번호 ";
 
                         deletecmd.Parameters.AddWithValue("@사업자번호", DB_사업자번호);
-                        deletecmd.ExecuteReader();
+                        deletecmd.ExecuteReader().Close();
 
-                        Mssql연결.Close();
-
-                        Mssql연결.Open();
-
-                        using (SqlBulkCopy bc = new SqlBulkCopy(Mssql연결))
+                        using (SqlBulkCopy bc = new SqlBulkCopy(Mssql연결, SqlBulkCopyOptions.Default, 트랜잭션))
                         {
                             bc.BulkCopyTimeout = 0;
                             bc.DestinationTableName = "dbo.대분류코드";
@@ -426,12 +424,14 @@ namespace BRATETO
                             try
                             {
                                 bc.WriteToServer(table);
+                                트랜잭션.Commit();
                                 화일기록(화일구분, "대분류코드" + "-" + "정상" + "-중앙 :" + table.Rows.Count.ToString("N0") + " 전송    OK!");
                             }
                             catch (Exception ex)
                             {
                                 // 화일에 저장
                                 화일기록(화일구분, "대분류코드" + "-" + "오류" + "-중앙 :" + table.Rows.Count.ToString("N0") + " 전송   실패! : " + ex.Message);
+                                트랜잭션.Rollback();
                             }
                             bc.Close();
                         }

@@ -1,5 +1,6 @@
 // Stand-in for SQL Server: listens on 127.0.0.1:1433 and speaks TDS 7.4 (no TLS) to the kiosk's System.Data.SqlClient
-// (Mono's managed client): PRELOGIN, LOGIN7, SQL batches, RPC sp_executesql, bulk load (SqlBulkCopy), attention.
+// (Mono's managed client): PRELOGIN, LOGIN7, SQL batches, RPC sp_executesql, bulk load (SqlBulkCopy), attention,
+// transaction manager requests (SqlTransaction: begin, commit, rollback).
 // Statements run on SQLite (Sql.cs): one file per database in the data folder given on the command line.
 // Usage: dotnet SqlServer.dll <datafolder> [--schema db/schema.sql] [--seed seed-folder] [--port 1433] [--log]
 using System.Net;
@@ -104,6 +105,7 @@ class Session
                         case 3: Request(w, true, () => Rpc(msg, w)); break;
                         case 7: Request(w, false, () => db.BulkLoad(msg, w)); break;
                         case 6: w.Done(0xFD, 0x20, 0, 0); break;
+                        case 0x0E: Request(w, false, () => Transaction(msg, w)); break;
                         default: w.Error($"TDS packet type {type} is not supported by the stand-in"); w.Done(0xFD, 2, 0, 0); break;
                     }
                     Send(w.ToArray());
@@ -199,6 +201,18 @@ class Session
         w.Tok(0xAD, a);
         e = new W(); e.Write((byte)4); e.BVar(PacketSize.ToString()); e.BVar(PacketSize.ToString()); w.Tok(0xE3, e);
         w.Done(0xFD, 0, 0, 0);
+    }
+
+    // Transaction manager request: TM_BEGIN_XACT (5), TM_COMMIT_XACT (7) or TM_ROLLBACK_XACT (8) on the session's SQLite
+    // transaction, answered by ENVCHANGE 8, 9 or 10 with the 8-byte descriptor (always 1: one transaction at a time).
+    void Transaction(byte[] m, W w)
+    {
+        int req = BitConverter.ToUInt16(m, Headers(m));
+        if (req is not (5 or 7 or 8)) throw new SqlError($"Transaction manager request {req} is not supported by the stand-in");
+        db.Tran(req == 5 ? "BEGIN" : req == 7 ? "COMMIT" : "ROLLBACK");
+        var e = new W(); e.Write((byte)(req == 5 ? 8 : req + 2));
+        if (req == 5) { e.Write((byte)8); e.Write(1L); e.Write((byte)0); } else { e.Write((byte)0); e.Write((byte)8); e.Write(1L); }
+        w.Tok(0xE3, e);
     }
 
     void Rpc(byte[] m, W w)

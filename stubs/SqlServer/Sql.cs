@@ -19,7 +19,10 @@ class Db : IDisposable
     string bulkTable;
 
     public Db(string name) { this.name = name; c = Connect(Ensure(name)); }
-    public void Dispose() => c.Dispose();
+    public void Dispose() => c.Dispose();   // closing the connection rolls back a transaction left open
+
+    // BEGIN, COMMIT or ROLLBACK of the session's transaction (its statements and bulk loads run inside it).
+    public void Tran(string verb) { if (raw.sqlite3_exec(c.Handle, verb) != raw.SQLITE_OK) throw Fail(); }
 
     static SqliteConnection Connect(string path)
     {
@@ -191,7 +194,7 @@ class Db : IDisposable
         bulkTable = null;
         if (raw.sqlite3_prepare_v2(c.Handle, sql, out var st, out string _) != raw.SQLITE_OK) throw Fail();
         long count = 0;
-        raw.sqlite3_exec(c.Handle, "BEGIN");
+        raw.sqlite3_exec(c.Handle, "SAVEPOINT bulk");   // a savepoint nests in the session's transaction, if any
         try
         {
             using (st)
@@ -202,9 +205,9 @@ class Db : IDisposable
                     if (raw.sqlite3_step(st) != raw.SQLITE_DONE) throw Fail();
                     raw.sqlite3_reset(st);
                 }
-            raw.sqlite3_exec(c.Handle, "COMMIT");
+            raw.sqlite3_exec(c.Handle, "RELEASE bulk");
         }
-        catch { raw.sqlite3_exec(c.Handle, "ROLLBACK"); throw; }
+        catch { raw.sqlite3_exec(c.Handle, "ROLLBACK TO bulk; RELEASE bulk"); throw; }
         w.Done(0xFD, 0x10, 0xC3, count);
     }
 
